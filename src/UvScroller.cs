@@ -32,10 +32,9 @@ public class UvScroller : MonoBehaviour
         // Shifts each UV along x by scrollSpeed per second.
         for (int i = 0; i < uvs.Length; i++)
         {
-            ref Vector2 uv = ref uvs[i];
             // Scaling by deltaTime keeps the speed per second, e.g. 0.1 at 50 fps adds 0.002 each
             // frame.
-            uv = uvs[i] + new Vector2(scrollSpeed * Time.deltaTime, 0);
+            uvs[i] += new Vector2(scrollSpeed * Time.deltaTime, 0);
         }
         // Writes the shifted copy back; mesh.uv returns a copy, so the loop alone changes nothing
         // on the mesh.
