@@ -21,10 +21,10 @@ public class UvScroller : MonoBehaviour
     public virtual void Update()
     {
         // Every frame, update the UVs.
-        SwapUVs();
+        ScrollUVs();
     }
     
-    public virtual void SwapUVs()
+    public virtual void ScrollUVs()
     {
         // Copies the mesh's UVs
         Vector2[] uvs = mesh.uv;
